@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class DebugPanel : MonoBehaviour
+{
+    private void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+}
