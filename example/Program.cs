@@ -1,0 +1,3 @@
+UILoadingSpinBar.Show().Close();
+UILockScreen.Show().Close();
+UIMessage.Show(UIMessageType.Error).OnCloseButtonClick();

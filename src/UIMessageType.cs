@@ -1,0 +1,5 @@
+public enum UIMessageType
+{
+    Info,
+    Error
+}
