@@ -4,8 +4,7 @@ public class UILoadingSpinBar : MonoBehaviour
 {
     public static UILoadingSpinBar Show()
     {
-        var menu = Instantiate(Resources.Load<UILoadingSpinBar>("Prefabs/UI/LoadingSpinBar"));
-        return menu;
+        return Instantiate(Resources.Load<UILoadingSpinBar>("Prefabs/UI/LoadingSpinBar"));
     }
 
 

@@ -4,8 +4,7 @@ public class UILockScreen : MonoBehaviour
 {
     public static UILockScreen Show()
     {
-        var menu = Instantiate(Resources.Load<UILockScreen>("Prefabs/UI/LockScreen"));
-        return menu;
+        return Instantiate(Resources.Load<UILockScreen>("Prefabs/UI/LockScreen"));
     }
 
 
