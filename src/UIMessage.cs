@@ -9,8 +9,7 @@ public class UIMessage : MonoBehaviour
     public static UIMessage Show(UIMessageType modalMessageType)
     {
         var modalMessagePrefab = Resources.Load<UIMessage>("Prefabs/UI/" + modalMessageType.ToString());
-        var modalMessage = Instantiate(modalMessagePrefab);
-        return modalMessage;
+        return Instantiate(modalMessagePrefab);
     }
 
     public void OnCloseButtonClick()
